@@ -32,7 +32,7 @@ namespace System.ServiceProcess
 
 		public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
 		{
-			if (File.ReadAllText(strPath).Trim() != desiredStatus.ToString())
+			if (File.ReadAllText(strPath) != desiredStatus.ToString())
 			{
 				throw new TimeoutException();
 			}
