@@ -46,15 +46,12 @@ namespace SSUServiceStarter
 			try
 			{
 				System.ServiceProcess.ServiceController    sc;
-				TimeSpan                                   ts;
 
 				sc = new System.ServiceProcess.ServiceController(ServiceWrapper.SERVICE_NAME);
 
 				sc.Start();
 
-				ts = new TimeSpan(0, 0, 10);
-
-				sc.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running, ts);
+				sc.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running, new TimeSpan(0, 0, 10));
 			}
 			catch (Exception)
 			{
